@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace BriveVia.Licensing
+{
+    /// <summary>
+    /// Maps the distributor's XML file, whose root element is configuration with add entries under
+    /// appSettings.
+    /// </summary>
+    [XmlRoot("configuration")]
+    public class DistributorConfiguration
+    {
+        [XmlElement("appSettings")]
+        public AppSettings AppSettings { get; set; }
+    }
+
+    public class AppSettings
+    {
+        /// <summary>
+        /// Each repeated add element becomes one entry, in file order.
+        /// </summary>
+        [XmlElement("add")]
+        public List<AddElement> Adds { get; set; }
+    }
+
+    public class AddElement
+    {
+        [XmlAttribute("key")]
+        public string Key { get; set; }
+        [XmlAttribute("value")]
+        public string Value { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Windows.Controls;
+using BriveVia.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewModels;
+
+namespace BriveVia.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
+{
+    public partial class MeasureDetailsView : UserControl
+    {
+        public MeasureDetailsView()
+        {
+            // Builds the XAML content only; this code sets no DataContext.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Windows.Controls;
+using BriveVia.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewModels.Nearest;
+
+namespace BriveVia.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
+{
+    public partial class MeasureNearDetailsView : UserControl
+    {
+        public MeasureNearDetailsView()
+        {
+            // Declared in the Views namespace, not a Nearest one, despite its folder.
+            InitializeComponent();
+        }
+    }
+}
