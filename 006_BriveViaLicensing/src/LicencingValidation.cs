@@ -1,5 +1,4 @@
 using Ac.Gui.Forms;
-using Sp.Agent.Distributor;
 using System;
 
 

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using BriveVia.Utilities.MathUtility.FuncCellEditor;
 
 namespace BriveVia.ElementExtentions.StorageClasses.CNC.DataClasses {
     /// <summary>

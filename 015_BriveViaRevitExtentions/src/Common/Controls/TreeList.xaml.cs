@@ -1,32 +1,5 @@
-using BriveVia.TreeListViewControl;
-using System.Windows;
 using System.Drawing;
 using Autodesk.Revit.DB;
-using BriveVia.Common;
-using BriveVia.CommonControls;
-using BriveVia.MepUtils;
-using BriveVia.MepUtils.Collections.Extensions;
-using BriveVia.Wpf.Controls;
-using BriveVia.Wpf.Extensions;
-using BriveVia.Common.Extensions;
-using BriveVia.Wpf.UI;
-using BriveVia.Wpf.Events;
-using BriveVia.Geometry;
-using BriveVia.GeometryAnalyzer;
-using BriveVia.Geometry.Extensions;
-using BriveVia.Geometry.Converters;
-using BriveVia.Geometry.Services;
-using BriveVia.BimTreeCore;
-using BriveVia.Revit.Extensions;
-using Autodesk.Revit.UI;
-
-using RvtOperation = Autodesk.Revit.DB.Operation;
-using BriveVia.ExcelReader;
-using BriveVia.Utilities;
-using BriveVia.Repository;
-using GlobalConstants;
-using BriveVia.Repository.IRepositories;
-using BriveVia.Repository.Models;
 
 namespace BriveVia.Revit.Extentions.Common.Controls
 {

@@ -1,0 +1,7 @@
+namespace BriveVia.Revit.ExcelReader.Utils
+{
+    interface IArgument<T>
+    {
+        T Value { get; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace BriveVia.Wpf.Styles
+{
+    internal class DarkTheme : IThemeResources
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace BriveVia.Wpf.Styles
+{
+    internal enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}

@@ -1,0 +1,11 @@
+namespace BriveVia.Geometry;
+
+using Autodesk.Revit.DB;
+
+public static class CurveUtils
+{
+    public static XYZ GetEndPoint(Curve curve, int index)
+    {
+        return curve.GetEndPoint(index);
+    }
+}
