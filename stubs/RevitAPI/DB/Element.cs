@@ -17,5 +17,11 @@ namespace Autodesk.Revit.DB
         public ElementId Id { get; }
 
         public string UniqueId { get; set; }
+
+        public Document Document { get; internal set; }
+
+        public Location Location { get; set; }
+
+        public string Name { get; set; }
     }
 }

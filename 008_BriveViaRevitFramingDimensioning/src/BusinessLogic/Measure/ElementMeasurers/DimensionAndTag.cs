@@ -1,4 +1,3 @@
-using BriveVia.Repository.Domain;
 
 namespace BriveVia.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasurers {
     /// <summary>

@@ -1,0 +1,6 @@
+namespace BriveVia.Revit.FramingDimensioning.BusinessLogic.Measure.Enums {
+    public enum MeasurementCategory {
+        Straight,
+        Sloped
+    }
+}
