@@ -23,6 +23,8 @@ namespace BriveVia.BimTreeCore.UI.TreeOrganizerViews
         {
             Common.UI.WindowStateSettingsHelper.SetFormLocationByMouse(this);
             ((Wpf.Extensions.Base.ViewModelBase) DataContext).ViewLoaded();
+            // The view model's Close closes this window with the result it gives.
+            ((Wpf.Extensions.Base.ViewModelBase) DataContext).Close += CloseView;
             // Unhook after the first run so placement and ViewLoaded happen only once, even if
             // Loaded fires again.
             Loaded -= MainView_Loaded;

@@ -18,6 +18,8 @@ namespace BriveVia.BimTreeCore.UI.TreeOrganizerViews {
         private void MainView_Loaded (object sender, RoutedEventArgs e) {
             Common.UI.WindowStateSettingsHelper.SetFormLocationByMouse (this);
             ((Wpf.Extensions.Base.ViewModelBase) DataContext).ViewLoaded ();
+            // The view model's Close closes this window with the result it gives.
+            ((Wpf.Extensions.Base.ViewModelBase) DataContext).Close += CloseView;
             // Self-removal keeps mouse placement and ViewLoaded to a single run per window.
             Loaded -= MainView_Loaded;
         }

@@ -22,6 +22,8 @@ namespace BriveVia.BimTreeCore.UI.TreeOrganizerViews
         {
             Common.UI.WindowStateSettingsHelper.SetFormLocationByMouse(this);
             ((Wpf.Extensions.Base.ViewModelBase) DataContext).ViewLoaded();
+            // The view model's Close closes this window with the result it gives.
+            ((Wpf.Extensions.Base.ViewModelBase) DataContext).Close += CloseView;
             // Removing the handler stops later Loaded events from moving the window or calling
             // ViewLoaded again.
             Loaded -= MainView_Loaded;

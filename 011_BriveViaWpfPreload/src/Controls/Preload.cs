@@ -1,0 +1,9 @@
+namespace BriveVia.Wpf.Controls
+{
+    /// <summary>
+    /// Constructed by the preloader so that these controls load before the first view needs them.
+    /// </summary>
+    public class Preload
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BriveVia.HelpWindow.ToolTipModlessWindow
+{
+    public class HelpItem
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BriveVia.TreeListViewControl.TreeListViewCustom
+{
+    public class TextChangedBehavior
+    {
+    }
+}
