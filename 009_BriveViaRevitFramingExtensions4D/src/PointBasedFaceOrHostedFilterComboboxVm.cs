@@ -4,7 +4,7 @@ using BriveVia.CommonControls.UI.DisplayModel;
 using BriveVia.Common.Model;
 using BriveVia.Revit.FramingDimensioning.BusinessLogic.Model.Rule;
 using BriveVia.Revit.FramingExtensions4D;
-using Ac.Mui;
+using Localization = Ac.Mui.Localization;
 
 public class PointBasedFaceOrHostedFilterComboboxVm : ComboBoxVm<PointFaceOrHostBasedFilter>
 {

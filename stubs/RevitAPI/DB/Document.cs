@@ -17,6 +17,8 @@ namespace Autodesk.Revit.DB
 
         public View ActiveView { get; set; }
 
+        public ProjectInfo ProjectInformation { get; set; }
+
         public IEnumerable<Element> Elements => _elements.Values;
 
         public Element GetElement(ElementId id) => id != null && _elements.TryGetValue(id, out var element) ? element : null;

@@ -1,6 +1,5 @@
 using BriveVia.Revit.Extentions.Common.Serializations.RuleParameters;
 using BriveVia.Revit.FramingExtensions4D.Classes.Mark;
-using BriveVia.Serializator;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 

@@ -1,0 +1,10 @@
+namespace BriveVia.Revit.FramingExtensions4D.Classes.DataClasses.Opening.OpeningModel.Configurations
+{
+    /// <summary>
+    /// Settings of the cripple studs above an opening.
+    /// </summary>
+    public class TopCrippleSettings
+    {
+        public double Spacing { get; set; }
+    }
+}

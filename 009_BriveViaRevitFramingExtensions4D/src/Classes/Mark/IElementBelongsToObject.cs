@@ -1,0 +1,7 @@
+namespace BriveVia.Revit.FramingExtensions4D.Classes.Mark
+{
+    public interface IElementBelongsToObject
+    {
+        bool ElementBelongs(string elementGuid);
+    }
+}
