@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.DB.Structure;
 using BriveVia.CommonControls.UI;
 
 namespace BriveVia.Revit.FramingExtensions4D
@@ -8,5 +11,15 @@ namespace BriveVia.Revit.FramingExtensions4D
     public static class GLOBAL_SETTINGS
     {
         public static UserProficiencyLevel UserProficiencySmartDimensions { get; set; }
+
+        /// <summary>
+        /// The document's structural framing types by material, for beams.
+        /// </summary>
+        public static Dictionary<StructuralMaterialType, List<FamilySymbol>> GlobalBeamsCache { get; set; }
+
+        /// <summary>
+        /// The document's detail component types by material, for details.
+        /// </summary>
+        public static Dictionary<StructuralMaterialType, List<FamilySymbol>> GlobalDetailsStatic { get; set; }
     }
 }

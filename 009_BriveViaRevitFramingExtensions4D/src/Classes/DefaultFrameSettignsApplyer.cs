@@ -3,9 +3,7 @@ using System.Linq;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 using BriveVia.Revit.FramingExtensions4D.Classes.Actions;
-using BriveVia.Revit.FramingExtensions4D.Classes.DataClasses.FramingDataClasses;
 using BriveVia.Revit.FramingExtensions4D.Classes.Framing.FramingServices;
-using BriveVia.Revit.FramingExtensions4D.Classes.Framing.FramingServices.FrameGeneration;
 using BriveVia.Revit.FramingExtensions4D.Classes.Selection;
 
 namespace BriveVia.Revit.FramingExtensions4D.Classes

@@ -26,6 +26,8 @@ namespace Autodesk.Revit.DB
 
         public string Name { get; set; }
 
+        public Category Category { get; set; }
+
         public Parameter LookupParameter(string name) => _parameters.TryGetValue(name, out var parameter) ? parameter : null;
 
         /// <summary>

@@ -13,5 +13,7 @@ namespace Autodesk.Revit.UI
         public Document Document { get; }
 
         public View ActiveView => Document.ActiveView;
+
+        public Selection.Selection Selection { get; } = new Selection.Selection();
     }
 }

@@ -2,16 +2,12 @@ using Autodesk.Revit.DB;
 using System.Collections.Generic;
 using BriveVia.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig;
 using BriveVia.Revit.FramingExtensions4D.Classes.DataClasses;
-using BriveVia.Revit.FramingExtensions4D.Classes.DataClasses.GetJoinerClasses;
 using BriveVia.Revit.FramingExtensions4D.Classes.Framing.FramingServices;
-using BriveVia.Revit.FramingExtensions4D.Classes.Services.GetFrameElement;
 using static BriveVia.Revit.FramingExtensions4D.Classes.DataClasses.TotalFrameUtils;
-using RevitCommonAPI.Places3dPoints.FamilyPlace5Points.FamilyPlacements.FamilyPlacementAbstractBases.FamilyPoints.Utils;
 using BriveVia.Revit.FramingExtensions4D.Classes.DataClasses.VerticalNogingClasses;
 using BriveVia.Revit.FramingExtensions4D.Classes.Services.FetchHorizontalBeams;
 using BriveVia.Revit.FramingExtensions4D.Classes.Services.FetchHorizontalBeams.FetchNoggingDistances;
 using BriveVia.Revit.FramingExtensions4D.Classes.Services.FetchHorizontalBeams.FetchNoggingDistances.VerticalNogings;
-using BriveVia.Revit.FramingExtensions4D.Classes.Services.FetchHorizontalBeams.NoggingTextBoxCreator.VertialNoggings;
 
 namespace BriveVia.Revit.FramingExtensions4D.Classes.Framing.Nogging
 {

@@ -5,6 +5,8 @@ namespace BriveVia.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.Mo
     /// </summary>
     public class CustomJoinItemWithType
     {
+        public JoinItemDefinition JoinItemDefinition { get; set; } = new JoinItemDefinition();
+
         public JoinItemTypeDefinition TypeDefinition { get; set; }
     }
 }

@@ -1,0 +1,16 @@
+// Stand-in for the Revit API (Autodesk.Revit.UI.Selection.Selection): not the host's code; the
+// ids of the elements the user has selected.
+using System.Collections.Generic;
+using Autodesk.Revit.DB;
+
+namespace Autodesk.Revit.UI.Selection
+{
+    public class Selection
+    {
+        private List<ElementId> _ids = new List<ElementId>();
+
+        public ICollection<ElementId> GetElementIds() => new List<ElementId>(_ids);
+
+        public void SetElementIds(ICollection<ElementId> ids) => _ids = new List<ElementId>(ids);
+    }
+}
