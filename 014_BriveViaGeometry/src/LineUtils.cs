@@ -1,5 +1,7 @@
 namespace BriveVia.Geometry;
 
+using System;
+
 using Autodesk.Revit.DB;
 
 public static class LineUtils
@@ -11,5 +13,15 @@ public static class LineUtils
     {
         return CurveUtils.GetEndPoint(first, 0).IsAlmostEqualTo(CurveUtils.GetEndPoint(second, 0))
             && CurveUtils.GetEndPoint(first, 1).IsAlmostEqualTo(CurveUtils.GetEndPoint(second, 1));
+    }
+
+    /// <summary>
+    /// The point lies on the segment, end points included.
+    /// </summary>
+    public static bool IsPointInLine(this Line line, XYZ point)
+    {
+        var start = line.GetEndPoint(0);
+        var end = line.GetEndPoint(1);
+        return Math.Abs(start.DistanceTo(point) + point.DistanceTo(end) - line.Length) < 1e-9;
     }
 }

@@ -34,6 +34,15 @@ namespace Autodesk.Revit.DB
         public XYZ CrossProduct(XYZ other) =>
             new XYZ(Y * other.Z - Z * other.Y, Z * other.X - X * other.Z, X * other.Y - Y * other.X);
 
+        /// <summary>
+        /// The angle between the two vectors, from 0 to pi.
+        /// </summary>
+        public double AngleTo(XYZ other)
+        {
+            var cosine = Normalize().DotProduct(other.Normalize());
+            return Math.Acos(Math.Max(-1, Math.Min(1, cosine)));
+        }
+
         public double DistanceTo(XYZ other) => (this - other).GetLength();
 
         public bool IsAlmostEqualTo(XYZ other) => DistanceTo(other) < 1e-9;

@@ -1,0 +1,24 @@
+using System;
+using Autodesk.Revit.DB;
+using BriveVia.Revit.InsertExtensions.Model.Base;
+
+namespace BriveVia.Revit.InsertExtensions.Model.Hosts
+{
+    /// <summary>
+    /// A duct, pipe or other MEP element placed along a line.
+    /// </summary>
+    public class MepHost : ElementHost
+    {
+        public MepHost(Element element) : base(element)
+        {
+        }
+
+        /// <summary>
+        /// The element runs straight up or down.
+        /// </summary>
+        public bool IsVertical()
+        {
+            return (Element.Location as LocationCurve)?.Curve is Line line && Math.Abs(Math.Abs(line.Direction.Z) - 1) < 1e-9;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace BriveVia.Revit.InsertExtensions.Model.Interfaces
+{
+    /// <summary>
+    /// Lays out the details along their host.
+    /// </summary>
+    public interface IDetailsLayouter
+    {
+    }
+}
