@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using BriveVia.Wpf.Extensions;
 using Microsoft.Xaml.Behaviors;
-using Prism.Mvvm;
 
 namespace BriveVia.Revit.FramingExtensions4D.Forms.SmartDetails.View {
     /// <summary>

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using BriveVia.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewModels.Nearest;
 
 namespace BriveVia.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
 {
