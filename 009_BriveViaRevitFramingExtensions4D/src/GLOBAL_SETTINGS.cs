@@ -13,6 +13,11 @@ namespace BriveVia.Revit.FramingExtensions4D
         public static UserProficiencyLevel UserProficiencySmartDimensions { get; set; }
 
         /// <summary>
+        /// Shows every node of the configuration trees, whatever the host.
+        /// </summary>
+        public static bool OPEN_ALL_TREE { get; set; }
+
+        /// <summary>
         /// The document's structural framing types by material, for beams.
         /// </summary>
         public static Dictionary<StructuralMaterialType, List<FamilySymbol>> GlobalBeamsCache { get; set; }

@@ -1,0 +1,9 @@
+namespace BriveVia.Repository.Configuration
+{
+    /// <summary>
+    /// A configuration that is kept as XML.
+    /// </summary>
+    public interface IXmlConfiguration
+    {
+    }
+}
