@@ -16,6 +16,14 @@ public static class LineUtils
     }
 
     /// <summary>
+    /// The line runs straight up or down.
+    /// </summary>
+    public static bool IsVertical(this Line line)
+    {
+        return Math.Abs(Math.Abs(line.Direction.Z) - 1) < 1e-9;
+    }
+
+    /// <summary>
     /// The point lies on the segment, end points included.
     /// </summary>
     public static bool IsPointInLine(this Line line, XYZ point)

@@ -47,7 +47,7 @@ namespace BriveVia.Revit.InsertExtensions.Model
                 }
                 var placed = Line.CreateBound(transform.OfPoint(line.GetEndPoint(0)), transform.OfPoint(line.GetEndPoint(1)));
                 if (intersectionSearchDirections?.Count > 0
-                    && !intersectionSearchDirections.Any(d => d.Normalize().CrossProduct(placed.Direction).GetLength() < Tolerance))
+                    && !intersectionSearchDirections.Any(d => new ParallelVectorEqualityComparer().Equals(d, placed.Direction)))
                 {
                     continue;
                 }

@@ -1,16 +1,14 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI.Selection;
+using BriveVia.Geometry;
 using BriveVia.Revit.FramingExtensions4D.Classes.DataClasses.VerticalNogingClasses;
 
 namespace BriveVia.Revit.FramingExtensions4D.Classes.DataClasses
 {
     public static class TotalFrameUtils
     {
-        private const double Tolerance = 1e-9;
-
         /// <summary>
         /// The main frame of the host that the frame aligns with; null when the host has none.
         /// </summary>
@@ -30,7 +28,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Classes.DataClasses
             return frame.Segments.Where(s => s.SegmentBeam != null && doc.GetElement(s.SegmentBeam.Id) != null)
                 .Where(s => filter == null || filter.AllowElement(s.SegmentBeam))
                 .Where(s => !settings.OpeningSettings.DontTakeBuildInPlace || s.SegmentBeam.Symbol?.Family?.IsInPlace != true)
-                .Where(s => !verticalOnly || Math.Abs(Math.Abs(s.SegmentLine.Direction.Z) - 1) < Tolerance)
+                .Where(s => !verticalOnly || s.SegmentLine.IsVertical())
                 .ToList();
         }
     }

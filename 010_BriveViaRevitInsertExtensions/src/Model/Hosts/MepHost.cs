@@ -1,5 +1,5 @@
-using System;
 using Autodesk.Revit.DB;
+using BriveVia.Geometry;
 using BriveVia.Revit.InsertExtensions.Model.Base;
 
 namespace BriveVia.Revit.InsertExtensions.Model.Hosts
@@ -18,7 +18,7 @@ namespace BriveVia.Revit.InsertExtensions.Model.Hosts
         /// </summary>
         public bool IsVertical()
         {
-            return (Element.Location as LocationCurve)?.Curve is Line line && Math.Abs(Math.Abs(line.Direction.Z) - 1) < 1e-9;
+            return (Element.Location as LocationCurve)?.Curve is Line line && line.IsVertical();
         }
     }
 }

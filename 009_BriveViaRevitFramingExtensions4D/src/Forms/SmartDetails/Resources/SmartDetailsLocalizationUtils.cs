@@ -1,4 +1,4 @@
-using Ac.Mui;
+using BriveVia.Revit.FramingExtensions4D.Classes.Utils;
 
 namespace BriveVia.Revit.FramingExtensions4D.Forms.SmartDetails.Resources
 {
@@ -9,7 +9,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.SmartDetails.Resources
     {
         public static string GetString(string mlCode, string defaultValue)
         {
-            return Localization.GetString(typeof(SmartDetailsLocalizationUtils).Assembly, mlCode, defaultValue);
+            return FramingLocalizationUtils.GetString(mlCode, defaultValue);
         }
     }
 }
