@@ -3,11 +3,11 @@ namespace Sp.Agent
 {
     public class AgentConfiguration
     {
-        public bool StoresInitialized { get; private set; }
-
+        /// <summary>
+        /// The stand-in keeps no stores, so there is nothing to verify.
+        /// </summary>
         public void VerifyStoresInitialized()
         {
-            StoresInitialized = true;
         }
     }
 }

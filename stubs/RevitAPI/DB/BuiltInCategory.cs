@@ -4,7 +4,6 @@ namespace Autodesk.Revit.DB
 {
     public enum BuiltInCategory
     {
-        INVALID = -1,
         OST_StructuralFraming,
         OST_DetailComponents
     }

@@ -16,8 +16,6 @@ namespace Autodesk.Revit.DB
 
         public static Line CreateBound(XYZ start, XYZ end) => new Line(start, end);
 
-        public XYZ Origin => _start;
-
         public XYZ Direction => (_end - _start).Normalize();
 
         public override double Length => _start.DistanceTo(_end);

@@ -8,8 +8,6 @@ namespace Autodesk.Revit.DB
     {
         private readonly List<Reference> _references = new List<Reference>();
 
-        public int Size => _references.Count;
-
         public void Append(Reference reference) => _references.Add(reference);
 
         public IEnumerator GetEnumerator() => _references.GetEnumerator();

@@ -14,9 +14,6 @@ namespace Autodesk.Revit.DB
             BasisZ = basisZ;
         }
 
-        public static Transform CreateTranslation(XYZ vector) =>
-            new Transform(vector, new XYZ(1, 0, 0), new XYZ(0, 1, 0), new XYZ(0, 0, 1));
-
         public XYZ Origin { get; }
 
         public XYZ BasisX { get; }

@@ -3,6 +3,5 @@ namespace Autodesk.Revit.DB
 {
     public class Wall : HostObject
     {
-        public WallType WallType { get; set; }
     }
 }

@@ -3,9 +3,7 @@ namespace Autodesk.Revit.DB
 {
     public enum WallKind
     {
-        Unknown,
-        Basic,
-        Curtain,
-        Stacked
+        // A wall type whose kind is not set (0) is not a curtain wall.
+        Curtain = 1
     }
 }

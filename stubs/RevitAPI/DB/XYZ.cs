@@ -35,13 +35,9 @@ namespace Autodesk.Revit.DB
             new XYZ(Y * other.Z - Z * other.Y, Z * other.X - X * other.Z, X * other.Y - Y * other.X);
 
         /// <summary>
-        /// The angle between the two vectors, from 0 to pi.
+        /// The angle between the two vectors, from 0 to pi; exact for parallel and opposite vectors.
         /// </summary>
-        public double AngleTo(XYZ other)
-        {
-            var cosine = Normalize().DotProduct(other.Normalize());
-            return Math.Acos(Math.Max(-1, Math.Min(1, cosine)));
-        }
+        public double AngleTo(XYZ other) => Math.Atan2(CrossProduct(other).GetLength(), DotProduct(other));
 
         public double DistanceTo(XYZ other) => (this - other).GetLength();
 

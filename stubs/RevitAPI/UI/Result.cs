@@ -3,7 +3,6 @@ namespace Autodesk.Revit.UI
 {
     public enum Result
     {
-        Failed = -1,
         Succeeded = 0,
         Cancelled = 1
     }

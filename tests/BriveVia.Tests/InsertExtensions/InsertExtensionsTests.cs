@@ -46,6 +46,10 @@ namespace BriveVia.Tests.InsertExtensions
             Assert.False(checker.HasConnection(main, Line.CreateBound(new XYZ(2, -1, 0), new XYZ(2, 1, 0)), new XYZ(2, 0, 0)));
             Assert.False(checker.HasConnection(main, Line.CreateBound(new XYZ(3, 0, 0), new XYZ(5, 0, 0)), new XYZ(2, 0, 0)));
             Assert.False(new EmptyConnectionChecker().HasConnection(main, main));
+
+            var joint = new XYZ(53.217471294052416, 44.630021628561352, 0);
+            var collinear = Line.CreateBound(new XYZ(48.914041994750654, 40.889107611548553, 0), joint);
+            Assert.True(checker.HasConnection(collinear, Line.CreateBound(joint, new XYZ(66.449649760950365, 56.132578882253185, 0)), joint));
         }
 
         private sealed class Finder : CachedIntersectionFinder

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using BriveVia.SmartBrowser.Mui;
+using Ac.Mui;
 using Xunit;
 
 namespace BriveVia.Tests.SmartBrowserMui
@@ -7,18 +7,18 @@ namespace BriveVia.Tests.SmartBrowserMui
     public class SmartBrowserMuiTests
     {
         [Fact]
-        public void CodesMissingFromTheResourcesFallBackToTheDefault()
+        public void ControlsTakeTheCaptionsOfTheCallingAssemblyAndKeepTheirTextWhereACodeHasNone()
         {
-            Assert.Equal("Browse", BriveVia.SmartBrowser.Mui.SmartBrowserMui.GetString("labelNotInResources", "Browse"));
-
-            using (var container = new Panel { Tag = "captionNotInResources", Text = "Panel" })
+            using (var container = new Panel { Tag = "captionSettings", Text = "Panel" })
             {
-                var child = new Label { Tag = "labelNotInResources", Text = "Label" };
-                container.Controls.Add(child);
+                var label = new Label { Tag = "labelWallType", Text = "Label" };
+                var button = new Button { Tag = "buttonNotInResources", Text = "Button" };
+                container.Controls.Add(label);
+                container.Controls.Add(button);
 
-                BriveVia.SmartBrowser.Mui.SmartBrowserMui.SetControlsText(container);
+                Localization.SetControlsText(container);
 
-                Assert.Equal(("Panel", "Label"), (container.Text, child.Text));
+                Assert.Equal(("Settings", "Wall type", "Button"), (container.Text, label.Text, button.Text));
             }
         }
     }

@@ -5,8 +5,6 @@ namespace Autodesk.Revit.DB.Structure
     {
         Undefined,
         Steel,
-        Concrete,
-        Wood,
-        Other
+        Wood
     }
 }

@@ -8,7 +8,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Sha
         public SplitSettingsTabProvider()
         {
             TAG = "SplitSettingsTab";
-            DisplayName = Classes.Utils.FramingLocalizationUtils.GetString("globalCaptionSplitSettings", "Split settings");
+            DisplayName = Ac.Mui.Localization.GetString("globalCaptionSplitSettings");
             BaseImagePath = "pack://application:,,,/BriveVia.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\NonSheathingParts\\Images\\Tabs\\SheathingLayout\\";
             BaseImageName = "Sheathing_LayoutTree_Tab2";
             SetDefaultImages();
