@@ -68,6 +68,7 @@ public static class TreeConfigWindowHelper
 		window.Resources.MergedDictionaries.Add(resourceDictionary8);
 		window.Resources.MergedDictionaries.Add(resourceDictionary9);
 		window.Resources.MergedDictionaries.Add(resourceDictionary10);
+		window.Resources.MergedDictionaries.Add(resourceDictionary11);
 	}
 
 	/// <summary>

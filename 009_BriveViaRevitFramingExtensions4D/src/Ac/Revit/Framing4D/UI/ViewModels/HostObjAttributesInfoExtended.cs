@@ -1,6 +1,7 @@
 using Autodesk.Revit.DB;
 using BriveVia.Revit.FramingExtensions4D.FrameHost.HostObjAttributes;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Interop;
 using System.Windows.Media.Imaging;
@@ -10,6 +11,9 @@ namespace Ac.Revit.Framing4D.UI.ViewModels
 {
     public class HostObjAttributesInfoExtended : HostObjAttributesInfoBase
     {
+        [DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(System.IntPtr hObject);
+
         [XmlIgnore]
         public BitmapSource PreviewImage { get; set; }
 
@@ -49,8 +53,20 @@ namespace Ac.Revit.Framing4D.UI.ViewModels
 
             if (bmp != null)
             {
-                PreviewImage = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(bmp.GetHbitmap(), System.IntPtr.Zero,
-                    new System.Windows.Int32Rect(0, 0, 0, 0), BitmapSizeOptions.FromWidthAndHeight(32, 32));
+                using (bmp)
+                {
+                    // The BitmapSource keeps its own copy of the pixels, so the GDI handle is freed at once.
+                    System.IntPtr hBitmap = bmp.GetHbitmap();
+                    try
+                    {
+                        PreviewImage = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(hBitmap, System.IntPtr.Zero,
+                            new System.Windows.Int32Rect(0, 0, 0, 0), BitmapSizeOptions.FromWidthAndHeight(32, 32));
+                    }
+                    finally
+                    {
+                        DeleteObject(hBitmap);
+                    }
+                }
             }
         }
     }
