@@ -47,11 +47,11 @@ namespace BriveVia.BimTreeCore.UI.TreeOrganizerViews
         }
 
         /// <inheritdoc />
-        public void CloseView(bool b)
+        public void CloseView(bool result)
         {
             // Works only for a window opened with ShowDialog, and starts closing through
             // ViewClosing.
-            DialogResult = b;
+            DialogResult = result;
             ((Wpf.Extensions.Base.ViewModelBase) DataContext).Close -= CloseView;
             Close();
         }

@@ -37,10 +37,10 @@ namespace BriveVia.BimTreeCore.UI.TreeOrganizerViews {
         }
 
         /// <inheritdoc />
-        public void CloseView(bool b) {
+        public void CloseView(bool result) {
             // Allowed only after ShowDialog; setting it begins closing, which ViewClosing may
             // still cancel.
-            DialogResult = b;
+            DialogResult = result;
             ((Wpf.Extensions.Base.ViewModelBase) DataContext).Close -= CloseView;
             Close();
         }

@@ -46,10 +46,10 @@ namespace BriveVia.BimTreeCore.UI.TreeOrganizerViews
         }
 
         /// <inheritdoc />
-        public void CloseView(bool b)
+        public void CloseView(bool result)
         {
             // Requires a window shown with ShowDialog; it starts closing, which runs ViewClosing.
-            DialogResult = b;
+            DialogResult = result;
             ((Wpf.Extensions.Base.ViewModelBase) DataContext).Close -= CloseView;
             Close();
         }
