@@ -15,13 +15,13 @@ namespace BriveVia.Revit.FramingDimensioning.Common.Factories {
         }
 
         public Schema Create<T>(Guid id) {
-            var b = new SchemaBuilder(id);
-            b.SetReadAccessLevel(AccessLevel.Public);
-            b.SetWriteAccessLevel(AccessLevel.Public);
-            b.SetSchemaName(_name);
+            var schemaBuilder = new SchemaBuilder(id);
+            schemaBuilder.SetReadAccessLevel(AccessLevel.Public);
+            schemaBuilder.SetWriteAccessLevel(AccessLevel.Public);
+            schemaBuilder.SetSchemaName(_name);
             // Map keys are always Guids, and the stored value type comes from T.
-            b.AddMapField("name", typeof(Guid), typeof(T));
-            return b.Finish();
+            schemaBuilder.AddMapField("name", typeof(Guid), typeof(T));
+            return schemaBuilder.Finish();
         }
     }
 }

@@ -12,7 +12,7 @@ namespace BriveVia.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasur
     /// </summary>
     public class SingleElementMeasurerGeneric : IElementMeasurer<Element>
     {
-        DocumentContainer _docH;
+        DocumentContainer _documentContainer;
         ElementMeasureRule _measurementRule;
         DimensionTypesRepository _dimensionTypeProvider;
         View _view;
@@ -20,13 +20,13 @@ namespace BriveVia.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasur
         /// <summary>
         /// We receive dependency injection
         /// </summary>
-        /// <param name="docH"></param>
+        /// <param name="documentContainer"></param>
         /// <param name="rule"></param>
         /// <param name="dimensionTypeProvider"></param>
         /// <param name="view"></param>
-        public SingleElementMeasurerGeneric(DocumentContainer docH, ElementMeasureRule rule, DimensionTypesRepository dimensionTypeProvider, View view)
+        public SingleElementMeasurerGeneric(DocumentContainer documentContainer, ElementMeasureRule rule, DimensionTypesRepository dimensionTypeProvider, View view)
         {
-            _docH = docH;
+            _documentContainer = documentContainer;
             _measurementRule = rule;
             _dimensionTypeProvider = dimensionTypeProvider;
             _view = view;
@@ -44,24 +44,24 @@ namespace BriveVia.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasur
             IList<Dimension>? dimSet = null;
             if (item is not null)
             {
-                ElementMeasurerGeneric measurerCollector = null;
+                ElementMeasurerGeneric measurer = null;
                 // With a view, the measurer is bound to that view through a provider; without one,
                 // it is built from the UI document alone.
                 if (_view is not null)
                 {
-                    measurerCollector = new ElementMeasurerGeneric(_docH.UiDoc, new QuickProvider<View>(_view)!);
+                    measurer = new ElementMeasurerGeneric(_documentContainer.UiDoc, new QuickProvider<View>(_view));
                 }
                 else
                 {
-                    measurerCollector = new ElementMeasurerGeneric(_docH.UiDoc);
+                    measurer = new ElementMeasurerGeneric(_documentContainer.UiDoc);
                 }
 
                 // The dimension type must be set on the dimensioner before measuring, since
                 // MeasureElement uses it to create the dimensions.
-                measurerCollector.Dimensioner.DimensionType = _dimensionTypeProvider.GetDimensionType(_measurementRule.DimensionType.Id);
+                measurer.Dimensioner.DimensionType = _dimensionTypeProvider.GetDimensionType(_measurementRule.DimensionType.Id);
 
                 // The view is passed again here and may be null when no view was given.
-                dimSet = measurerCollector.MeasureElement(item, _measurementRule, _view);
+                dimSet = measurer.MeasureElement(item, _measurementRule, _view);
             }
             return dimSet;
         }
