@@ -29,10 +29,8 @@ namespace BriveVia.Revit.InsertExtensions.Insertion.Inserters {
                 return new PointDetailOnFabricationInserter(elementHost, detailLayouter, rule);
             }
 
-            {
-                if (elementHost is MepHost mepHost && mepHost.IsVertical()) {
-                    return new VerticalMepInserter(mepHost, detailLayouter, rule);
-                }
+            if (elementHost is MepHost mepHost && mepHost.IsVertical()) {
+                return new VerticalMepInserter(mepHost, detailLayouter, rule);
             }
 
             // The fallback receives no rule, unlike every other branch.
