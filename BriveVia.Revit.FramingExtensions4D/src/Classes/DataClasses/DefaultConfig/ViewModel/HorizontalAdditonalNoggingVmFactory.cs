@@ -24,7 +24,6 @@ namespace BriveVia.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.V
             FormShowReason formShowReason,
             IEventAggregator eventAggregator)
         {
-            bool isOrder = false;
             // The element view model is created first because the block below takes it as an
             // argument; its formulas flag comes from the frame's wall tool settings.
             var vm = new HorAdditionalElementVM(
@@ -36,39 +35,28 @@ namespace BriveVia.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.V
             {
                 showReason = formShowReason,
             };
-            var noggingsBlock = settings.NoggingSettings.Block;
-            // extendEndsEnabled decides whether the block's control is enabled.
-            var extendEndsEnabledValue = extendEndsEnabled;
-            // Additional blocking is always treated as a non-standard stud, placed between studs
-            // and never in order mode.
-            var studType = StudType.NonStandard;
-            var configurationTypeValue = frame.GetConfigurationType();
-            var isOrderValue = isOrder;
-            var typesFilterValue = typesFilter;
-            var docValue = doc;
-            var typeOfAdditionalBlock = TypeOfNogging.BetweenStuds;
-            var additionalElementVmValue = vm;
 
             // The block is built with no nogging data, no block data and no openings host; it is
             // fed only from settings.NoggingSettings.Block and the wrapping HorAdditionalElementVM
-            // passed in.
-            var additionalAddBlock = new NoggingBlockVm(noggingsData: null,
+            // passed in. extendEndsEnabled decides whether the block's control is enabled.
+            // Additional blocking is always treated as a non-standard stud, placed between studs
+            // and never in order mode.
+            return new NoggingBlockVm(noggingsData: null,
                 noggingsBlockData: null,
-                noggingsBlock: noggingsBlock,
-                isEnableThisControl: extendEndsEnabledValue,
-                studType: studType,
-                configurationType: configurationTypeValue,
-                isOrder: isOrderValue,
-                filter: typesFilterValue,
-                doc: docValue,
-                type: typeOfAdditionalBlock,
+                noggingsBlock: settings.NoggingSettings.Block,
+                isEnableThisControl: extendEndsEnabled,
+                studType: StudType.NonStandard,
+                configurationType: frame.GetConfigurationType(),
+                isOrder: false,
+                filter: typesFilter,
+                doc: doc,
+                type: TypeOfNogging.BetweenStuds,
                 eventAggregator: eventAggregator,
                 nonExistingElementBelongs:
                     KingSimpleAndCustomVm.GetNonExistingElementBelongs(), //get nonExistingElementBelongs
                 framingOpeningsAppHost: null,
-                additionalElementVmValue,
+                vm,
                 null);
-            return additionalAddBlock;
         }
     }
 }
