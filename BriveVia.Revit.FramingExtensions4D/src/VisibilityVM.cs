@@ -9,7 +9,7 @@ public class VisibilityVM : INotifyPropertyChanged
 
 	private bool _side = true;
 
-	private bool _isMainGeomentryFrontEnabled = true;
+	private bool _isMainGeomentryFrontReadOnly = true;
 
 	public bool Front
 	{
@@ -78,11 +78,11 @@ public class VisibilityVM : INotifyPropertyChanged
 	{
 		get
 		{
-			return _isMainGeomentryFrontEnabled;
+			return _isMainGeomentryFrontReadOnly;
 		}
 		set
 		{
-			_isMainGeomentryFrontEnabled = value;
+			_isMainGeomentryFrontReadOnly = value;
 			OnPropertyChanged("IsMainGeomentryFrontReadOnly");
 		}
 	}

@@ -170,15 +170,15 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             // It is used only for non-steel images. For example, a roof frame gives "roof paneling
             // layout.png", while steel tools always use the fixed names such as
             // "SheathingLayoutTree.png".
-            string _floor = "";
-            if (GLOBAL_STATE.FRAME_HOST_TYPE == FrameHostType.FloorFrame) _floor = "floor ";
-            if (GLOBAL_STATE.FRAME_HOST_TYPE == FrameHostType.RoofFrame) _floor = "roof ";
+            string imageNamePrefix = "";
+            if (GLOBAL_STATE.FRAME_HOST_TYPE == FrameHostType.FloorFrame) imageNamePrefix = "floor ";
+            if (GLOBAL_STATE.FRAME_HOST_TYPE == FrameHostType.RoofFrame) imageNamePrefix = "roof ";
 
             string sheathingDimensionsCaption = Localization.GetString("globalCaptionPartDimensions");
             ObservableCollectionEx<ITreeViewTabProvider> sheathingDimensionsTabProvider = new() {sheathingDimensionsTab};
             TreeViewNodeProvider sheathingDimensions = new(sheathingDimensionsCaption, sheathingDimensionsTabProvider, "SheatingDimensions")
             {
-                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingDimensionsTree.png" : _floor + "paneling dimensions.png"),
+                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingDimensionsTree.png" : imageNamePrefix + "paneling dimensions.png"),
                 Data = partConfigurationVm.SheatingDimensionSettings
             };
             TreeNodes.Add(sheathingDimensions);
@@ -203,7 +203,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             ObservableCollectionEx<ITreeViewTabProvider> layoutTabProviders = new() {singleLayerSettingsTab, splitTab };
             TreeViewNodeProvider layoutNode = new(layoutCaption, layoutTabProviders, "SheathingLayout")
             {
-                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : _floor + "paneling layout.png"),
+                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : imageNamePrefix + "paneling layout.png"),
                 Data = partConfigurationVm.SheatingLayoutSettings
             };
             TreeNodes.Add(layoutNode);
@@ -221,7 +221,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
 
             TreeViewNodeProvider divisionProfile = new(divisionProfileCaption, divisionProfileTabProviders, "DivisionProfile")
             {
-                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : _floor + "paneling division profile.png"),
+                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : imageNamePrefix + "paneling division profile.png"),
                 Data = partConfigurationVm.SheatingLayoutSettings
 
             };
@@ -236,7 +236,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             ObservableCollectionEx<ITreeViewTabProvider> markTabProviders = new() { singleLayerMarkSettingsTab };
             TreeViewNodeProvider markNode = new(markCaption, markTabProviders, "SheathingMark")
             {
-                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : _floor + "paneling mark settings.png"),
+                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : imageNamePrefix + "paneling mark settings.png"),
                 Data = partConfigurationVm.SheatingMarkSettings
             };
             TreeNodes.Add(markNode);
@@ -250,7 +250,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             ObservableCollectionEx<ITreeViewTabProvider> additionalOpeningOffsetTabProviders = new() { singleLayerOpeningOffsetTab };
             TreeViewNodeProvider additionalOpeningOffsets = new(additionalOpeningOffsetCaption, additionalOpeningOffsetTabProviders, "Opening")
             {
-                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "OpeningTree.png" : _floor + "paneling opening.png"),
+                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "OpeningTree.png" : imageNamePrefix + "paneling opening.png"),
                 Data = partConfigurationVm.OpeningsSettings
             };
             TreeNodes.Add(additionalOpeningOffsets);
@@ -268,7 +268,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             ObservableCollectionEx<ITreeViewTabProvider> lTabProviders = new() {lInnerCornerTab, lOuterCornerTab};
             TreeViewNodeProvider lConnectionNode = new(lCaption, lTabProviders, "LOutterCornerInner")
             {
-                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "LConnectionTree.png" : _floor + "paneling L connection.png"),
+                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "LConnectionTree.png" : imageNamePrefix + "paneling L connection.png"),
                 Data = partConfigurationVm.LConnectionSettings,
                 IsVisible = isVisibleTreeOrTab
             };
@@ -287,7 +287,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             ObservableCollectionEx<ITreeViewTabProvider> vTabProviders = new() { vInnerCornerTab, vOuterCornerTab };
             TreeViewNodeProvider vConnectionNode = new(vCaption, vTabProviders, "LOutterCornerInner")
             {
-                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "VConnectionTree.png" : _floor + "paneling V connection.png"),
+                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "VConnectionTree.png" : imageNamePrefix + "paneling V connection.png"),
                 Data = partConfigurationVm.VConnectionSettings,
                 IsVisible = isVisibleTreeOrTab
             };
@@ -312,7 +312,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             ObservableCollectionEx<ITreeViewTabProvider> freeTabProviders = new() { freeStartEndInnerTab, totallyFreeStartEndInnerTab, totallyFreeStartEndOuterTab };
             TreeViewNodeProvider freeConnectionNode = new(freeCaption, freeTabProviders, "FConnection")
             {
-                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "EndConnectionTree.png" : _floor + "paneling end connection.png"),
+                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "EndConnectionTree.png" : imageNamePrefix + "paneling end connection.png"),
                 Data = partConfigurationVm.FreeEndConnectionSettings
             };
             TreeNodes.Add(freeConnectionNode);
@@ -325,7 +325,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             ObservableCollectionEx<ITreeViewTabProvider> tConnectionTabProviders = new() { tConnectionTab };
             TreeViewNodeProvider tConnectionNode = new(tConnectionCaption, tConnectionTabProviders, "TConnection")
             {
-                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "TConnectionTree.png" : _floor + "paneling T connection.png"),
+                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "TConnectionTree.png" : imageNamePrefix + "paneling T connection.png"),
                 Data = partConfigurationVm.TConnectionSettings,
                 IsVisible = isVisibleTreeOrTab
             };
@@ -343,7 +343,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             // decides whether the CNC nailing page shows.
             TreeViewNodeProvider sheathingCncNailing = new(sheathingCnCNailingCaption, sheathingCncNailingTabProviders, "SheathingCncNailing")
             {
-                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : _floor + "paneling layout.png"),
+                ImageResourceName = TreeImagesBasePathPartConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : imageNamePrefix + "paneling layout.png"),
                 Data = partConfigurationVm.SheatingLayoutSettings,
                 IsVisible = GLOBAL_SETTINGS.OPEN_ALL_TREE
             };
@@ -399,9 +399,9 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
 
             //image path
 
-            string _floor = "";
-            if (GLOBAL_STATE.FRAME_HOST_TYPE == FrameHostType.FloorFrame) _floor = "floor ";
-            if (GLOBAL_STATE.FRAME_HOST_TYPE == FrameHostType.RoofFrame) _floor = "roof ";
+            string imageNamePrefix = "";
+            if (GLOBAL_STATE.FRAME_HOST_TYPE == FrameHostType.FloorFrame) imageNamePrefix = "floor ";
+            if (GLOBAL_STATE.FRAME_HOST_TYPE == FrameHostType.RoofFrame) imageNamePrefix = "roof ";
             //--- dimensions
             SheatingDimensionsTabProvider sheathingTabProvider = new();
             sheathingTabProvider.Data = sheathingConfigVm.SheatingDimensionSettings;
@@ -411,7 +411,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             ObservableCollectionEx<ITreeViewTabProvider> sheathingTabProviders = new() {sheathingTabProvider};
             TreeViewNodeProvider sheathingDimensions = new(sheathingCaption, sheathingTabProviders, "SheatingDimensions")
             {
-                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingDimensionsTree.png" : _floor + "sheathing dimensions.png"),
+                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingDimensionsTree.png" : imageNamePrefix + "sheathing dimensions.png"),
                 Data = sheathingConfigVm.SheatingDimensionSettings
             };
             TreeNodes.Add(sheathingDimensions);
@@ -436,7 +436,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             ObservableCollectionEx<ITreeViewTabProvider> layoutTabProviders = new() { layoutInnerTabProvider, layoutOuterTabProvider };
             TreeViewNodeProvider layoutNode = new(layoutCaption, layoutTabProviders, "SheathingLayout")
             {
-                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : _floor + "sheathing layout.png"),
+                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : imageNamePrefix + "sheathing layout.png"),
                 Data = sheathingConfigVm.SheatingLayoutSettings
             };
             TreeNodes.Add(layoutNode);
@@ -446,7 +446,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             ObservableCollectionEx<ITreeViewTabProvider> divisionProfileTabProviders = new() { divisionProfileInnerTabProvider, divisionProfileOuterTabProvider };
             TreeViewNodeProvider divisionProfileNode = new(divisionProfileCaption, divisionProfileTabProviders, "DivisionProfile")
             {
-                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : _floor + "sheathing division profile.png"),
+                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : imageNamePrefix + "sheathing division profile.png"),
                 Data = sheathingConfigVm.SheatingLayoutSettings
             };
             TreeNodes.Add(divisionProfileNode);
@@ -463,7 +463,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             ObservableCollectionEx<ITreeViewTabProvider> markTabProviders = new() { markInnerTab, markOuterTab };
             TreeViewNodeProvider markNode = new(markCaption, markTabProviders, "SheathingMark")
             {
-                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : _floor + "sheathing mark settings.png"),
+                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : imageNamePrefix + "sheathing mark settings.png"),
                 Data = sheathingConfigVm.SheatingMarkSettings
             };
             TreeNodes.Add(markNode);
@@ -480,7 +480,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             ObservableCollectionEx<ITreeViewTabProvider> offsetTabProviders = new() { offsetInner, offsetOuter };
             TreeViewNodeProvider additionalOpeningOffsets = new(offsetCaption, offsetTabProviders, "Opening")
             {
-                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "OpeningTree.png" : _floor + "sheathing opening.png"),
+                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "OpeningTree.png" : imageNamePrefix + "sheathing opening.png"),
                 Data = sheathingConfigVm.AdditionalOpeningOffsets
             };
             TreeNodes.Add(additionalOpeningOffsets);
@@ -505,7 +505,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             ObservableCollectionEx<ITreeViewTabProvider> lTabProviders = new() { lOuterCornerInnerTab, lInnerCornerInnerTab, lOuterCornerOuterTab, lInnerCornerOuterTab };
             TreeViewNodeProvider lConnectionNode = new(lCaption, lTabProviders, "LOutterCornerInner")
             {
-                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "LConnectionTree.png" : _floor + "sheathing L connection.png"),
+                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "LConnectionTree.png" : imageNamePrefix + "sheathing L connection.png"),
                 Data = sheathingConfigVm.LConnectionSettings,
                 IsVisible = isVisibleTreeOrTab
             };
@@ -532,7 +532,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             ObservableCollectionEx<ITreeViewTabProvider> vTabProviders = new() { vOuterCornerInnerTab, vInnerCornerInnerTab, vOuterCornerOuterTab, vInnerConerOuterTab };
             TreeViewNodeProvider vConnectionNode = new(vCaption, vTabProviders, "LOutterCornerInner")
             {
-                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "VConnectionTree.png" : _floor + "sheathing V connection.png"),
+                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "VConnectionTree.png" : imageNamePrefix + "sheathing V connection.png"),
                 Data = sheathingConfigVm.VConnectionSettings,
                 IsVisible = isVisibleTreeOrTab
             };
@@ -556,7 +556,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             ObservableCollectionEx<ITreeViewTabProvider> freeTabProviders = new() { freeStartEndInnerTab, freeStartEndOuterTab, totallyFreeStartTabProvider, totallyFreeEndTabProvider };
             TreeViewNodeProvider freeConnectionNode = new(freeCaption, freeTabProviders, "FConnection")
             {
-                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "EndConnectionTree.png" : _floor + "sheathing end connection.png"),
+                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "EndConnectionTree.png" : imageNamePrefix + "sheathing end connection.png"),
                 Data = sheathingConfigVm.FreeEndConnectionSettings
             };
             TreeNodes.Add(freeConnectionNode);
@@ -567,7 +567,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             ObservableCollectionEx<ITreeViewTabProvider> tTabProviders = new() { connectionTab };
             TreeViewNodeProvider tConnectionNode = new(tCaption, tTabProviders, "TConnection")
             {
-                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "TConnectionTree.png" : _floor + "sheathing T connection.png"),
+                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "TConnectionTree.png" : imageNamePrefix + "sheathing T connection.png"),
                 Data = sheathingConfigVm.TConnectionSettings,
                 IsVisible = isVisibleTreeOrTab
             };
@@ -585,7 +585,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
             // handler below does not include it.
             TreeViewNodeProvider sheathingCncNailing = new(sheathingCnCNailingCaption, sheathingCncNailingTabProviders, "SheathingCncNailing")
             {
-                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : _floor + "sheathing layout.png"),
+                ImageResourceName = TreeImagesBasePathSheathingConf + (GLOBAL_STATE.IsSteelTool() ? "SheathingLayoutTree.png" : imageNamePrefix + "sheathing layout.png"),
                 Data = sheathingConfigVm.SheatingLayoutSettings,
                 IsVisible = GLOBAL_SETTINGS.OPEN_ALL_TREE
             };

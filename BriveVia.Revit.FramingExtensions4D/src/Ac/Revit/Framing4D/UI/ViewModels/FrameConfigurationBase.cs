@@ -17,12 +17,12 @@ namespace Ac.Revit.Framing4D.UI.ViewModels
         private string _name;
         private string _displayName;
         private string _guid;
-        private ConfigurationType _ct;
+        private ConfigurationType _configurationType;
 
         public ConfigurationType Ct
         {
-            get { return _ct; }
-            set { _ct = value; }
+            get { return _configurationType; }
+            set { _configurationType = value; }
         }
 
         public string Name

@@ -22,8 +22,8 @@ namespace BriveVia.Revit.FramingExtensions4D.Classes.Framing.Bracing.BraceGroups
                         if(frame.CommonWallFrameInfo != null) {
                             // A member counts as grouped only if some bracing group segment
                             // matches its UniqueId.
-                            var fr = frame.FindBracingGroupSegmentByBeamUid(elem.UniqueId);
-                            if(fr != null)
+                            var segment = frame.FindBracingGroupSegmentByBeamUid(elem.UniqueId);
+                            if(segment != null)
                                 return true;
                         }
                     }

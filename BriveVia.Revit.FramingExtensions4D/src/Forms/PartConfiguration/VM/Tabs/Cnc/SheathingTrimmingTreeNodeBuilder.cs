@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Controls;
 using BriveVia.CommonControls.UI.TreeConfiguration;
 using BriveVia.CommonControls.UI.TreeConfiguration.Classes;
 using BriveVia.CommonControls.UI.TreeConfiguration.Classes.Interfaces;
@@ -126,8 +125,8 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
                 // the new tab can be selected.
                 selectedNode.TabsProvider.Add(newTab);
 
-                (_mainView.tc as TabControl).ItemsSource = selectedNode.TabsProvider;
-                (_mainView.tc as TabControl).SelectedItem = newTab;
+                _mainView.tc.ItemsSource = selectedNode.TabsProvider;
+                _mainView.tc.SelectedItem = newTab;
 
             }
             catch
@@ -151,11 +150,11 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
 
                 // The index is read before removal so the neighbouring tab can be selected:
                 // removing index 2 selects 1, and removing index 0 selects the new index 0.
-                var indx = selectedNode.TabsProvider.IndexOf(tabsProvider);
+                var index = selectedNode.TabsProvider.IndexOf(tabsProvider);
                 selectedNode.TabsProvider.Remove(tabsProvider);
 
-                (_mainView.tc as TabControl).ItemsSource = selectedNode.TabsProvider;
-                (_mainView.tc as TabControl).SelectedIndex = indx > 0 ? indx - 1 : indx;
+                _mainView.tc.ItemsSource = selectedNode.TabsProvider;
+                _mainView.tc.SelectedIndex = index > 0 ? index - 1 : index;
 
             }
             catch
