@@ -9,7 +9,7 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.About
     /// </summary>
     public class FormAbout : Form
     {
-        public FormAbout(InstalledPackageBase ip, Package p, string cid, string aboutText, bool showCid)
+        public FormAbout(InstalledPackageBase installedPackage, Package package, string cid, string aboutText, bool showCid)
         {
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterScreen;
@@ -18,8 +18,8 @@ namespace BriveVia.Revit.FramingExtensions4D.Forms.About
             AutoSize = true;
             AutoSizeMode = AutoSizeMode.GrowAndShrink;
             var lines = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, Padding = new Padding(10) };
-            lines.Controls.Add(new Label { Text = p?.Name, AutoSize = true });
-            lines.Controls.Add(new Label { Text = "Version " + ip?.Version, AutoSize = true });
+            lines.Controls.Add(new Label { Text = package?.Name, AutoSize = true });
+            lines.Controls.Add(new Label { Text = "Version " + installedPackage?.Version, AutoSize = true });
             if (showCid)
             {
                 lines.Controls.Add(new Label { Text = "ID: " + cid, AutoSize = true });
