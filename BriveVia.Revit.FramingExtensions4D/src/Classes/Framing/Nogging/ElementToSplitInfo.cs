@@ -17,8 +17,8 @@ namespace BriveVia.Revit.FramingExtensions4D.Classes.Framing.Nogging
         /// Callers that omit them get StudType.INVALID as the stud type and a null join item.
         /// </summary>
         public ElementToSplitInfo(Line segmentLine, string segmentUid, FamilyInstance segmentBeam, 
-            double gap, StudType typeOStud = StudType.INVALID, ItemInJoinVm item = null) :
-            base(segmentLine, segmentUid, segmentBeam, typeOStud)
+            double gap, StudType studType = StudType.INVALID, ItemInJoinVm item = null) :
+            base(segmentLine, segmentUid, segmentBeam, studType)
         {
             CustomItemRepresentingBeam = item;
             Gap = gap;

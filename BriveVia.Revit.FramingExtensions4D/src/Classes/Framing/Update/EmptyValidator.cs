@@ -5,9 +5,9 @@ namespace BriveVia.Revit.FramingExtensions4D.Classes.Framing.Update
     public class EmptyValidator : IOpeningCurveValidator
     {
         /// <summary>
-        /// Returns true for every curve, even null, since c is unused.
+        /// Returns true for every curve, even null, since curve is unused.
         /// </summary>
-        public bool IsCurveValidForFrame(Curve c)
+        public bool IsCurveValidForFrame(Curve curve)
         {
             return true;
         }

@@ -7,6 +7,6 @@ namespace BriveVia.Revit.FramingExtensions4D.Classes.Framing.Update
     /// </summary>
     public interface IOpeningCurveValidator
     {
-        bool IsCurveValidForFrame(Curve c);
+        bool IsCurveValidForFrame(Curve curve);
     }
 }
