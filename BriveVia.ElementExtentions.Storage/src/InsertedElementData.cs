@@ -14,12 +14,12 @@ namespace BriveVia.ElementExtentions.StorageClasses
         }
 
         public InsertedElementDataItem AddItem(
-            Element RelatedElement,
-            Element InsertedElement)
+            Element relatedElement,
+            Element insertedElement)
         {
             var item = new InsertedElementDataItem();
-            item.RelatedElement = RelatedElement;
-            item.InsertedElement = InsertedElement;
+            item.RelatedElement = relatedElement;
+            item.InsertedElement = insertedElement;
             AddItem(item);
             return item;
         }
@@ -35,13 +35,13 @@ namespace BriveVia.ElementExtentions.StorageClasses
             Items.Add(item);
         }
 
-        public void Delete(Element Inserted)
+        public void Delete(Element inserted)
         {
             if (Items != null)
             {
                 foreach (var item in Items)
                 {
-                    if (item.InsertedElement.UniqueId == Inserted.UniqueId)
+                    if (item.InsertedElement.UniqueId == inserted.UniqueId)
                     {
                         Items.Remove(item);
                         // Returning right after Remove stops the foreach from advancing over a
