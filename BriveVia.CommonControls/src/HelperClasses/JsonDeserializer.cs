@@ -49,10 +49,10 @@ namespace BriveVia.CommonControls.HelperClasses
         /// <summary>
         /// Returns null instead of throwing when serialization fails.
         /// </summary>
-        public static string Serialize(object json)
+        public static string Serialize(object value)
         {
             try
-            { return JsonConvert.SerializeObject(json); }
+            { return JsonConvert.SerializeObject(value); }
             catch { return null; }
         }
     }
