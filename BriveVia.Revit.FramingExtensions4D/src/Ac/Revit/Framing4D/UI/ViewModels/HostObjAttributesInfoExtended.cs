@@ -49,7 +49,7 @@ namespace Ac.Revit.Framing4D.UI.ViewModels
             FrameHostType = frameHostType;
             // A 256x256 preview is requested, then scaled to 32x32 for the list. When no bitmap
             // comes back, PreviewImage stays null.
-            Bitmap bmp = ((ElementType)frameHostType).GetPreviewImage((new System.Drawing.Size(256, 256)));
+            Bitmap bmp = frameHostType.GetPreviewImage(new System.Drawing.Size(256, 256));
 
             if (bmp != null)
             {
